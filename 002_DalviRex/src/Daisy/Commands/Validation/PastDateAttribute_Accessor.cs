@@ -1,0 +1,84 @@
+namespace Daisy.Commands.Validation
+{
+    using System.ComponentModel.Design.Serialization;
+    using System;
+    using System.Runtime;
+    
+    
+    /// <summary>
+    /// Accesses private members in class PastDateAttribute
+    /// </summary>
+    [global::Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("Daisy.Commands.Validation.PastDateAttribute")]
+    public class PastDateAttribute_Accessor : ValidationAttribute_Accessor
+    {
+        
+        /// <summary>
+        /// An instance of the PrivateType that, when invoked with a method name, will apply reflection to call private static methods in the accessed class.
+        /// </summary>
+        protected new static global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Daisy.Commands.Validation.PastDateAttribute");
+        
+        /// <summary>
+        /// Initializes static members of the PastDateAttribute_Accessor class
+        /// </summary>
+        static PastDateAttribute_Accessor()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the PastDateAttribute_Accessor class that can use a static
+        /// private object obtained through private accessors.
+        /// </summary>
+        /// <param name="a">
+        /// A static accessor class returned from a private accessor method.
+        /// </param>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
+        public PastDateAttribute_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
+                base(a)
+        {
+        }
+        
+        /// <summary>
+        /// Gets the PrivateType object for type PastDateAttribute that can be used to invoke static members private
+        /// </summary>
+        public new static global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+
+        /// <summary>
+        /// Attaches private accessors for class PastDateAttribute.
+        /// </summary>
+        /// <param name="a">
+        /// An object of type PastDateAttribute that is the target to access.
+        /// </param>
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "a")]
+        public new static PastDateAttribute_Accessor AttachShadow(object a)
+        {
+            return new PastDateAttribute_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+        }
+
+        /// <summary>
+        /// Validates the date.
+        /// </summary>
+        /// <param name="o">
+        /// The object to check.
+        /// </param>
+        /// <returns>
+        /// Returns a value indicating whether or not the date is in the past.
+        /// </returns>
+        [global::Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("Validate@1")]
+        public override bool Validate(object o)
+        {
+            global::System.Type[] paramTypes = new global::System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((o != null) ? ((o is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(o)).Target : o) : null);
+            bool ret = ((bool)(m_privateObject.Invoke("Validate", paramTypes, paramValues)));
+            return ret;
+        }
+    }
+}
