@@ -1,0 +1,11 @@
+namespace DalviRex.Commands
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// The warnings a caller acknowledges for a command.
+    /// </summary>
+    public class WarningSuppressions : List<WarningSuppression>
+    {
+    }
+}

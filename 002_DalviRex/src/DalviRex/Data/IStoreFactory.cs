@@ -1,0 +1,9 @@
+namespace DalviRex.Data
+{
+    /// <summary>
+    /// Marks a factory of data stores.
+    /// </summary>
+    public interface IStoreFactory
+    {
+    }
+}
