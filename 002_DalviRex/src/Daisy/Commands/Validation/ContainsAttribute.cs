@@ -34,7 +34,13 @@ namespace Daisy.Commands.Validation
         public override bool Validate(object o)
         {
             IEnumerable items = o as IEnumerable;
-            return o == null || (items != null && items.Cast<object>().Count() >= Min && items.Cast<object>().Count() <= Max);
+            if (items == null)
+            {
+                return o == null;
+            }
+
+            int count = items.Cast<object>().Count();
+            return count >= Min && count <= Max;
         }
     }
 }

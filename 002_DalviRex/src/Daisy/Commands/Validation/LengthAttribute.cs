@@ -30,7 +30,13 @@ namespace Daisy.Commands.Validation
         /// <returns>Returns a value indicating whether or not the length is validated.</returns>
         public override bool Validate(object o)
         {
-            return o == null || (o.ToString().Length >= MinLength && o.ToString().Length <= Length);
+            if (o == null)
+            {
+                return true;
+            }
+
+            int length = o.ToString().Length;
+            return length >= MinLength && length <= Length;
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Daisy.Commands.Validation
     /// <summary>
     /// A rule that a property of a command must keep.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true, Inherited = true)]
+    [AttributeUsage(AttributeTargets.Property)]
     public abstract class ValidationAttribute : Attribute
     {
         /// <summary>
