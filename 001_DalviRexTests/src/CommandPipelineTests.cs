@@ -54,6 +54,9 @@ namespace DalviRex.Tests
             Assert.AreEqual(ExecuteResultStatus.Failure, result.Status);
             StringAssert.Contains(CommandResult_Accessor.AttachShadow(result.Errors.Single()).Message, "Name");
             CollectionAssert.DoesNotContain(command.Steps, "OnExecute");
+
+            var overriding = new OverridingCommand(Context("alice")) { Name = string.Empty };
+            Assert.AreEqual(ExecuteResultStatus.Failure, overriding.Execute().Status);
         }
 
         [TestMethod]
@@ -150,7 +153,7 @@ namespace DalviRex.Tests
             }
 
             [NotEmpty]
-            public string Name { get; set; } = "order";
+            public virtual string Name { get; set; } = "order";
 
             public string Warning { get; set; }
 
@@ -199,6 +202,18 @@ namespace DalviRex.Tests
             {
                 Steps.Add("OnUndo");
             }
+        }
+
+        /// <summary>
+        /// Overrides Name without repeating its validation attribute.
+        /// </summary>
+        private class OverridingCommand : RecordingCommand
+        {
+            public OverridingCommand(ISessionContext context) : base(context)
+            {
+            }
+
+            public override string Name { get; set; }
         }
 
         /// <summary>

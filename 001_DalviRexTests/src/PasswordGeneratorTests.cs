@@ -46,6 +46,31 @@ namespace DalviRex.Tests
         }
 
         [TestMethod]
+        public void Generate_RefusesRulesThatNoPasswordCanKeep()
+        {
+            var symbols = PasswordGenerator_Accessor.AttachShadow(new PasswordGenerator(PasswordGenerator_Accessor.PasswordSet.Punctuation));
+            symbols.ExcludeSymbols = true;
+            var digits = PasswordGenerator_Accessor.AttachShadow(new PasswordGenerator(PasswordGenerator_Accessor.PasswordSet.Numbers));
+            digits.Maximum = 11;
+            digits.Minimum = 11;
+            var excluded = PasswordGenerator_Accessor.AttachShadow(new PasswordGenerator(PasswordGenerator_Accessor.PasswordSet.Numbers));
+            excluded.RepeatCharacters = true;
+            excluded.Exclusions = "012345678";
+
+            foreach (var generator in new[] { symbols, digits, excluded })
+            {
+                try
+                {
+                    generator.Generate();
+                    Assert.Fail("A password was made.");
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+        }
+
+        [TestMethod]
         public void MinimumAndMaximum_RefuseValuesOutsideTheirBounds()
         {
             var generator = PasswordGenerator_Accessor.AttachShadow(new PasswordGenerator());

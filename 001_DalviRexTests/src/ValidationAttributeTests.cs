@@ -67,6 +67,8 @@ namespace DalviRex.Tests
             Assert.IsTrue(rule.Validate(null));
             Assert.IsTrue(rule.Validate(DateTime.Now.AddDays(1)));
             Assert.IsFalse(rule.Validate(DateTime.Now.AddDays(-1)));
+            Assert.IsTrue(rule.Validate(DateTime.UtcNow.AddMinutes(30)));
+            Assert.IsFalse(rule.Validate(DateTime.UtcNow.AddMinutes(-30)));
             Assert.IsFalse(rule.Validate("2999-01-01"));
         }
 
@@ -78,6 +80,8 @@ namespace DalviRex.Tests
             Assert.IsTrue(rule.Validate(null));
             Assert.IsTrue(rule.Validate(DateTime.Now.AddDays(-1)));
             Assert.IsFalse(rule.Validate(DateTime.Now.AddDays(1)));
+            Assert.IsTrue(rule.Validate(DateTime.UtcNow.AddMinutes(-30)));
+            Assert.IsFalse(rule.Validate(DateTime.UtcNow.AddMinutes(30)));
             Assert.IsFalse(rule.Validate("2000-01-01"));
         }
 

@@ -1,5 +1,6 @@
 namespace DalviRex.Commands
 {
+    using System;
     using System.Globalization;
     using System.Reflection;
     using Daisy.Commands.Validation;
@@ -10,8 +11,9 @@ namespace DalviRex.Commands
     public static class CommandExtensions
     {
         /// <summary>
-        /// Checks each public property of an object against its validation attributes, and adds an
-        /// error naming the property for each attribute that fails.
+        /// Checks each public property of an object against its validation attributes, those of an
+        /// overridden property included, and adds an error naming the property for each attribute
+        /// that fails.
         /// </summary>
         /// <param name="item">The object to validate.</param>
         /// <param name="result">The result the errors go into.</param>
@@ -21,7 +23,7 @@ namespace DalviRex.Commands
             bool valid = true;
             foreach (PropertyInfo property in item.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
-                foreach (ValidationAttribute attribute in property.GetCustomAttributes(typeof(ValidationAttribute), true))
+                foreach (ValidationAttribute attribute in Attribute.GetCustomAttributes(property, typeof(ValidationAttribute), true))
                 {
                     if (!attribute.Validate(property.GetValue(item, null)))
                     {

@@ -1,6 +1,7 @@
 namespace DalviRex.Helpers
 {
     using System;
+    using System.Linq;
     using System.Security.Cryptography;
     using System.Text;
 
@@ -150,9 +151,16 @@ namespace DalviRex.Helpers
         /// Generates a password of Minimum to Maximum characters that keeps every rule.
         /// </summary>
         /// <returns>The password.</returns>
+        /// <exception cref="InvalidOperationException">Too few characters are left to keep every rule at the length drawn.</exception>
         public string Generate()
         {
             int length = GetCryptographicRandomNumber(_minSize, _maxSize);
+            int usable = _pwdCharArray.Count(c => (!ExcludeSymbols || char.IsLetterOrDigit(c)) && (Exclusions == null || Exclusions.IndexOf(c) < 0));
+            if (usable == 0 || (!RepeatCharacters && usable < length) || (!ConsecutiveCharacters && usable == 1 && length > 1))
+            {
+                throw new InvalidOperationException("Too few characters are left to keep every rule.");
+            }
+
             StringBuilder password = new StringBuilder(length);
             while (password.Length < length)
             {

@@ -14,7 +14,7 @@ namespace Daisy.Commands.Validation
         /// <returns>Returns a value indicating whether or not the date is in the future.</returns>
         public override bool Validate(object o)
         {
-            return o == null || (o is DateTime && (DateTime)o > DateTime.Now);
+            return o == null || (o is DateTime && ((DateTime)o).ToUniversalTime() > DateTime.UtcNow);
         }
     }
 }
