@@ -14,8 +14,7 @@ namespace DalviRex.Commands
         static CommandExtensions_Accessor()
         {
             // The name must match the declaring class of the extension methods in DalviRex.Common.
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "DalviRex.Commands.CommandExtensions");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Commands.CommandExtensions");
         }
         
         public CommandExtensions_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 

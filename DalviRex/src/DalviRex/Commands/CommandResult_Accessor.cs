@@ -15,8 +15,7 @@ namespace DalviRex.Commands
         {
             // The type is found by assembly display name and full type name, so renaming the type
             // or changing the assembly version breaks every accessor at type load.
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "DalviRex.Commands.CommandResult");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Commands.CommandResult");
         }
         
         public CommandResult_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 

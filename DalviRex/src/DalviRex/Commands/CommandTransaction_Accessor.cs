@@ -20,12 +20,11 @@ namespace DalviRex.Commands
         {
             string assemblyName = "DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null";
             global::System.Type accessorType = typeof(CommandTransaction_Accessor<>);
-            global::System.Type genericAccessorType = accessorType;
             global::System.Type[] typeArguments = new global::System.Type[1];
             typeArguments[0] = typeof(T);
             // Built per closed T, as in Command_Accessor<T>; both static constructors run, each
             // for its own type.
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyName, global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(genericAccessorType.MakeGenericType(typeArguments)).FullName);
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyName, global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(accessorType.MakeGenericType(typeArguments)).FullName);
         }
         
         public CommandTransaction_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 

@@ -20,13 +20,12 @@ namespace DalviRex.Commands
         {
             string assemblyName = "DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null";
             global::System.Type accessorType = typeof(Command_Accessor<>);
-            global::System.Type genericAccessorType = accessorType;
             global::System.Type[] typeArguments = new global::System.Type[1];
             typeArguments[0] = typeof(T);
             // GetTargetType reads the shadowing attribute of the closed accessor and maps it to
             // the matching closed Command<T>; for example, with T as int this becomes
             // Command`1[[System.Int32...]].
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyName, global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(genericAccessorType.MakeGenericType(typeArguments)).FullName);
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType(assemblyName, global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(accessorType.MakeGenericType(typeArguments)).FullName);
         }
         
         public Command_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 

@@ -14,8 +14,7 @@ namespace DalviRex.Commands
         {
             // The lookup is by name and runs once per AppDomain; if the type is missing, the
             // static constructor throws TypeInitializationException on first use.
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "DalviRex.Commands.WarningSuppression");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Commands.WarningSuppression");
         }
         
         public WarningSuppression_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 

@@ -15,8 +15,7 @@ namespace DalviRex.Data
         {
             // This resolves the interface by name, so moving it out of DalviRex.Data breaks the
             // lookup.
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "DalviRex.Data.IValidFromTo");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Data.IValidFromTo");
         }
         
         public IValidFromTo_Impl(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 

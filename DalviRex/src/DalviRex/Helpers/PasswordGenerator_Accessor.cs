@@ -333,12 +333,7 @@ namespace DalviRex.Helpers {
         [ShadowingAttribute(@"_pwdCharArray")]
         public char[] _pwdCharArray {
             get {
-                // A null field value comes back as a null array.
-                object value = m_privateObject.GetField("_pwdCharArray");
-                if ((value == null)) {
-                    value = ((char[])(value));
-                }
-                return ((char[])(value));
+                return ((char[])(m_privateObject.GetField("_pwdCharArray")));
             }
         }
         

@@ -15,8 +15,7 @@ namespace DalviRex.IO
         {
             // The type is found by name in DalviRex.Common; a rename fails at the first use of
             // this accessor.
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "DalviRex.IO.EncodedStringWriter");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.IO.EncodedStringWriter");
         }
         
         public EncodedStringWriter_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 

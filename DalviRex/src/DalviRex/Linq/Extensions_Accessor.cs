@@ -78,10 +78,10 @@ namespace DalviRex.Linq
             global::System.Type[] paramTypes = new global::System.Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(global::System.DateTime);
-            paramValues[0] = ((object)(dateTime));
+            paramValues[0] = dateTime;
             global::System.Type[] typeArguments = new global::System.Type[1];
-            typeArguments[0] = ((global::System.Type)(typeof(TEntity)));
-            object ret = ((object)(m_privateType.InvokeStatic("AsAt", paramTypes, paramValues, typeArguments)));
+            typeArguments[0] = typeof(TEntity);
+            object ret = m_privateType.InvokeStatic("AsAt", paramTypes, paramValues, typeArguments);
             Type t = typeof(global::System.Linq.Expressions.Expression<Func<TEntity, bool>>);
             if (t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
             {

@@ -71,8 +71,7 @@ namespace DalviRex.Security
             {
                 global::System.Type[] paramTypes = new global::System.Type[0];
                 object[] paramValues = new object[0];
-                ISession ret = ((ISession)(m_privateObject.Invoke("get_Session", paramTypes, paramValues)));
-                return ret;
+                return ((ISession)(m_privateObject.Invoke("get_Session", paramTypes, paramValues)));
             }
         }
     }

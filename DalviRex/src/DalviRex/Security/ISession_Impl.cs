@@ -71,8 +71,7 @@ namespace DalviRex.Security
             {
                 global::System.Type[] paramTypes = new global::System.Type[0];
                 object[] paramValues = new object[0];
-                global::System.Security.Principal.IPrincipal ret = ((global::System.Security.Principal.IPrincipal)(m_privateObject.Invoke("get_Principal", paramTypes, paramValues)));
-                return ret;
+                return ((global::System.Security.Principal.IPrincipal)(m_privateObject.Invoke("get_Principal", paramTypes, paramValues)));
             }
         }
     }

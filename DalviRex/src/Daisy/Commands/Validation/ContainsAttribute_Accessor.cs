@@ -9,8 +9,7 @@ namespace Daisy.Commands.Validation
         
         static ContainsAttribute_Accessor()
         {
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "Daisy.Commands.Validation.ContainsAttribute");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Daisy.Commands.Validation.ContainsAttribute");
         }
         
         public ContainsAttribute_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
@@ -37,23 +36,16 @@ namespace Daisy.Commands.Validation
             global::System.Type[] paramTypes = new global::System.Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(object);
-            object[] values = paramValues;
-            int index = 0;
             object argument = o;
             if ((o != null))
             {
-                object candidate = argument;
-                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (candidate as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
-                if ((candidate is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
+                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (o as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
+                if ((o is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
                 {
                     argument = shadow.Target;
                 }
-                else
-                {
-                    argument = candidate;
-                }
             }
-            values[index] = argument;
+            paramValues[0] = argument;
 
             return ((bool)(m_privateObject.Invoke("Validate", paramTypes, paramValues)));
         }

@@ -17,8 +17,7 @@ namespace Daisy.Commands.Validation
 
         static FutureDateAttribute_Accessor()
         {
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "Daisy.Commands.Validation.FutureDateAttribute");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Daisy.Commands.Validation.FutureDateAttribute");
         }
 
         public FutureDateAttribute_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) :
@@ -49,26 +48,19 @@ namespace Daisy.Commands.Validation
             global::System.Type[] paramTypes = new global::System.Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(object);
-            object[] values = paramValues;
-            int index = 0;
             object argument = o;
             // A null argument is passed through unchanged, so the target rule decides how null is
             // handled.
             if ((o != null))
             {
-                object candidate = argument;
-                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (candidate as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
+                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (o as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
                 // This uses an is test, not a null check on shadow, but the result is the same.
-                if ((candidate is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
+                if ((o is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
                 {
                     argument = shadow.Target;
                 }
-                else
-                {
-                    argument = candidate;
-                }
             }
-            values[index] = argument;
+            paramValues[0] = argument;
 
             // The declared parameter type is object, so overload resolution does not depend on the
             // runtime type of the argument.

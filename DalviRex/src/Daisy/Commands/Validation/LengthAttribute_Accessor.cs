@@ -77,8 +77,7 @@ namespace Daisy.Commands.Validation
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(object);
             paramValues[0] = ((o != null) ? ((o is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(o)).Target : o) : null);
-            bool ret = ((bool)(m_privateObject.Invoke("Validate", paramTypes, paramValues)));
-            return ret;
+            return ((bool)(m_privateObject.Invoke("Validate", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -92,8 +91,7 @@ namespace Daisy.Commands.Validation
             {
                 global::System.Type[] paramTypes = new global::System.Type[0];
                 object[] paramValues = new object[0];
-                int ret = ((int)(m_privateObject.Invoke("get_Length", paramTypes, paramValues)));
-                return ret;
+                return ((int)(m_privateObject.Invoke("get_Length", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("set_Length@1")]
             set
@@ -117,8 +115,7 @@ namespace Daisy.Commands.Validation
             {
                 global::System.Type[] paramTypes = new global::System.Type[0];
                 object[] paramValues = new object[0];
-                int ret = ((int)(m_privateObject.Invoke("get_MinLength", paramTypes, paramValues)));
-                return ret;
+                return ((int)(m_privateObject.Invoke("get_MinLength", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("set_MinLength@1")]
             set

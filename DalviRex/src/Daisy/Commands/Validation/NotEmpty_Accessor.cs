@@ -16,8 +16,7 @@ namespace Daisy.Commands.Validation
         
         static NotEmpty_Accessor()
         {
-            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "Daisy.Commands.Validation.NotEmpty");
+            m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Daisy.Commands.Validation.NotEmpty");
         }
         
         public NotEmpty_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
@@ -45,27 +44,20 @@ namespace Daisy.Commands.Validation
             global::System.Type[] paramTypes = new global::System.Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(object);
-            object[] values = paramValues;
-            int index = 0;
             object argument = o;
             // A null argument is forwarded as null; only non-null shadows are swapped for their
             // targets.
             if ((o != null))
             {
-                object candidate = argument;
-                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (candidate as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
-                if ((candidate is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
+                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (o as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
+                if ((o is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
                 {
                     // Passing the shadow itself would give the real Validate an accessor object
                     // and not the value under test.
                     argument = shadow.Target;
                 }
-                else
-                {
-                    argument = candidate;
-                }
             }
-            values[index] = argument;
+            paramValues[0] = argument;
 
             // The method is named without an overload count, so the object-typed parameter array
             // selects the one-argument Validate.

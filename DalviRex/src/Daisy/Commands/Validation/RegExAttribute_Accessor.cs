@@ -77,8 +77,7 @@ namespace Daisy.Commands.Validation
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(object);
             paramValues[0] = ((o != null) ? ((o is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(o)).Target : o) : null);
-            bool ret = ((bool)(m_privateObject.Invoke("Validate", paramTypes, paramValues)));
-            return ret;
+            return ((bool)(m_privateObject.Invoke("Validate", paramTypes, paramValues)));
         }
     }
 }

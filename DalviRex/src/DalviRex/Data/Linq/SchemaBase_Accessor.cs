@@ -73,8 +73,7 @@ namespace DalviRex.Data.Linq
             {
                 global::System.Type[] paramTypes = new global::System.Type[0];
                 object[] paramValues = new object[0];
-                DataContext ret = ((global::System.Data.Linq.DataContext)(m_privateObject.Invoke("get_Context", paramTypes, paramValues)));
-                return ret;
+                return ((global::System.Data.Linq.DataContext)(m_privateObject.Invoke("get_Context", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("set_Context@1")]
             set

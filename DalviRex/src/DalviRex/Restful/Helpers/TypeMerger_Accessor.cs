@@ -85,8 +85,7 @@ namespace DalviRex.Restful.Helpers
             paramValues[0] = ((values1 != null) ? ((values1 is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(values1)).Target : values1) : null);
             paramTypes[1] = typeof(object);
             paramValues[1] = ((values2 != null) ? ((values2 is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(values2)).Target : values2) : null);
-            global::System.ComponentModel.PropertyDescriptor[] ret = ((global::System.ComponentModel.PropertyDescriptor[])(m_privateType.InvokeStatic("GetProperties", paramTypes, paramValues)));
-            return ret;
+            return ((global::System.ComponentModel.PropertyDescriptor[])(m_privateType.InvokeStatic("GetProperties", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -106,8 +105,7 @@ namespace DalviRex.Restful.Helpers
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(global::System.ComponentModel.PropertyDescriptor[]);
             paramValues[0] = pdc;
-            global::System.Type[] ret = ((global::System.Type[])(m_privateType.InvokeStatic("GetTypes", paramTypes, paramValues)));
-            return ret;
+            return ((global::System.Type[])(m_privateType.InvokeStatic("GetTypes", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -132,8 +130,7 @@ namespace DalviRex.Restful.Helpers
             paramValues[0] = ((values1 != null) ? ((values1 is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(values1)).Target : values1) : null);
             paramTypes[1] = typeof(object);
             paramValues[1] = ((values2 != null) ? ((values2 is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(values2)).Target : values2) : null);
-            object[] ret = ((object[])(m_privateType.InvokeStatic("MergeValues", paramTypes, paramValues)));
-            return ret;
+            return ((object[])(m_privateType.InvokeStatic("MergeValues", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -170,8 +167,7 @@ namespace DalviRex.Restful.Helpers
             paramValues[0] = name;
             paramTypes[1] = typeof(global::System.ComponentModel.PropertyDescriptor[]);
             paramValues[1] = pdc;
-            global::System.Type ret = ((global::System.Type)(m_privateType.InvokeStatic("CreateType", paramTypes, paramValues)));
-            return ret;
+            return ((global::System.Type)(m_privateType.InvokeStatic("CreateType", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -191,8 +187,7 @@ namespace DalviRex.Restful.Helpers
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(string);
             paramValues[0] = typeName;
-            global::System.Reflection.Emit.TypeBuilder ret = ((global::System.Reflection.Emit.TypeBuilder)(m_privateType.InvokeStatic("CreateTypeBuilder", paramTypes, paramValues)));
-            return ret;
+            return ((global::System.Reflection.Emit.TypeBuilder)(m_privateType.InvokeStatic("CreateTypeBuilder", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -244,8 +239,7 @@ namespace DalviRex.Restful.Helpers
             paramValues[0] = typeBuilder;
             paramTypes[1] = typeof(global::System.ComponentModel.PropertyDescriptor[]);
             paramValues[1] = pdc;
-            global::System.Reflection.Emit.FieldBuilder[] ret = ((global::System.Reflection.Emit.FieldBuilder[])(m_privateType.InvokeStatic("BuildFields", paramTypes, paramValues)));
-            return ret;
+            return ((global::System.Reflection.Emit.FieldBuilder[])(m_privateType.InvokeStatic("BuildFields", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -328,7 +322,7 @@ namespace DalviRex.Restful.Helpers
         {
             get
             {
-                return ((object)(m_privateType.GetStaticFieldOrProperty("_syncLock")));
+                return m_privateType.GetStaticFieldOrProperty("_syncLock");
             }
         }
     }
