@@ -21,8 +21,8 @@ namespace DalviRex.Commands {
             m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Commands.CommandResults");
         }
         
-        public CommandResults_Accessor(PrivateObject a) : 
-                base(a) {
+        public CommandResults_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -35,8 +35,8 @@ namespace DalviRex.Commands {
         /// Wraps an existing instance; the object must actually be a CommandResults, or member
         /// access through the wrapper fails.
         /// </summary>
-        public static CommandResults_Accessor AttachShadow(object a) {
-            return new CommandResults_Accessor(new PrivateObject(a, m_privateType));
+        public static CommandResults_Accessor AttachShadow(object target) {
+            return new CommandResults_Accessor(new PrivateObject(target, m_privateType));
         }
     }
 }

@@ -21,8 +21,8 @@ namespace DalviRex.Commands {
             m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Commands.CommandWarningAcknowledge");
         }
         
-        public CommandWarningAcknowledge_Accessor(PrivateObject a) : 
-                base(a) {
+        public CommandWarningAcknowledge_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -31,8 +31,8 @@ namespace DalviRex.Commands {
             }
         }
         
-        public static CommandWarningAcknowledge_Accessor AttachShadow(object a) {
-            return new CommandWarningAcknowledge_Accessor(new PrivateObject(a, m_privateType));
+        public static CommandWarningAcknowledge_Accessor AttachShadow(object target) {
+            return new CommandWarningAcknowledge_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"WarningSuppression")]

@@ -21,8 +21,8 @@ namespace DalviRex.Commands {
             m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Commands.CommandWarning");
         }
         
-        public CommandWarning_Accessor(PrivateObject a) : 
-                base(a) {
+        public CommandWarning_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -31,8 +31,8 @@ namespace DalviRex.Commands {
             }
         }
         
-        public static CommandWarning_Accessor AttachShadow(object a) {
-            return new CommandWarning_Accessor(new PrivateObject(a, m_privateType));
+        public static CommandWarning_Accessor AttachShadow(object target) {
+            return new CommandWarning_Accessor(new PrivateObject(target, m_privateType));
         }
     }
 }

@@ -48,10 +48,10 @@ namespace DalviRex.Commands
         /// <summary>
         /// Adds an error and sets the status to Failure.
         /// </summary>
-        /// <param name="p">The message of the error.</param>
-        public void AddError(string p)
+        /// <param name="message">The message of the error.</param>
+        public void AddError(string message)
         {
-            Errors.Add(new CommandResult { Message = p });
+            Errors.Add(new CommandResult { Message = message });
             Status = ExecuteResultStatus.Failure;
         }
 
@@ -69,16 +69,16 @@ namespace DalviRex.Commands
         /// Adds a warning that the caller must acknowledge, and raises the status Success to Warnings.
         /// The warning's token comes from its message, so the same warning always gets the same token.
         /// </summary>
-        /// <param name="p">The message of the warning.</param>
-        public void AddWarning(string p)
+        /// <param name="message">The message of the warning.</param>
+        public void AddWarning(string message)
         {
             Guid token;
             using (MD5 md5 = MD5.Create())
             {
-                token = new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(p)));
+                token = new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(message)));
             }
 
-            Errors.Add(new CommandWarningAcknowledge { Message = p, WarningSuppression = new WarningSuppression { WarningToken = token } });
+            Errors.Add(new CommandWarningAcknowledge { Message = message, WarningSuppression = new WarningSuppression { WarningToken = token } });
             if (Status == ExecuteResultStatus.Success)
             {
                 Status = ExecuteResultStatus.Warnings;

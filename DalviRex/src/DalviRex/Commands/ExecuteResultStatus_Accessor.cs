@@ -28,12 +28,12 @@ namespace DalviRex.Commands
         /// Initializes a new instance of the ExecuteResultStatus_Accessor class that can use a static
         /// private object obtained through private accessors.
         /// </summary>
-        /// <param name="a">
+        /// <param name="privateObject">
         /// A static accessor class returned from a private accessor method.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        public ExecuteResultStatus_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "privateObject")]
+        public ExecuteResultStatus_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -60,14 +60,14 @@ namespace DalviRex.Commands
         /// <summary>
         /// Attaches private accessors for class ExecuteResultStatus.
         /// </summary>
-        /// <param name="a">
+        /// <param name="target">
         /// An object of type ExecuteResultStatus that is the target to access.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "a")]
-        public static ExecuteResultStatus_Accessor AttachShadow(object a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "target")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "target")]
+        public static ExecuteResultStatus_Accessor AttachShadow(object target)
         {
-            return new ExecuteResultStatus_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new ExecuteResultStatus_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>

@@ -19,8 +19,8 @@ namespace DalviRex.Commands {
             m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Commands.ExecuteResult");
         }
         
-        public ExecuteResult_Accessor(PrivateObject a) : 
-                base(a) {
+        public ExecuteResult_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -29,8 +29,8 @@ namespace DalviRex.Commands {
             }
         }
         
-        public static ExecuteResult_Accessor AttachShadow(object a) {
-            return new ExecuteResult_Accessor(new PrivateObject(a, m_privateType));
+        public static ExecuteResult_Accessor AttachShadow(object target) {
+            return new ExecuteResult_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"GetErrors@0")]
@@ -40,14 +40,14 @@ namespace DalviRex.Commands {
             Type[] typeArguments = new Type[1];
             typeArguments[0] = typeof(S);
             object result = m_privateObject.Invoke("GetErrors", argumentTypes, arguments, typeArguments);
-            Type t = typeof(IEnumerable<S>);
+            Type targetType = typeof(IEnumerable<S>);
             // IEnumerable<S> is an interface and never derives from BaseShadow, so this branch
             // never runs and the raw result is cast and returned.
-            if (t.IsSubclassOf(typeof(BaseShadow))) {
-                System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
-                object[] args = new object[1];
-                args[0] = result;
-                result = m.Invoke(null, args);
+            if (targetType.IsSubclassOf(typeof(BaseShadow))) {
+                System.Reflection.MethodInfo attachShadowMethod = targetType.GetMethod("AttachShadow");
+                object[] attachShadowArgs = new object[1];
+                attachShadowArgs[0] = result;
+                result = attachShadowMethod.Invoke(null, attachShadowArgs);
             }
             return ((IEnumerable<S>)(result));
         }
@@ -78,20 +78,20 @@ namespace DalviRex.Commands {
         }
         
         [ShadowingAttribute(@"AddWarning@1")]
-        public void AddWarning(string p) {
+        public void AddWarning(string message) {
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(string);
-            arguments[0] = p;
+            arguments[0] = message;
             m_privateObject.Invoke("AddWarning", argumentTypes, arguments);
         }
         
         [ShadowingAttribute(@"AddError@1")]
-        public void AddError(string p) {
+        public void AddError(string message) {
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(string);
-            arguments[0] = p;
+            arguments[0] = message;
             m_privateObject.Invoke("AddError", argumentTypes, arguments);
         }
         

@@ -28,12 +28,12 @@ namespace DalviRex.Data
         /// Initializes a new instance of the IStoreFactory_Impl class that can use a static
         /// private object obtained through private accessors.
         /// </summary>
-        /// <param name="a">
+        /// <param name="privateObject">
         /// A static accessor class returned from a private accessor method.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        public IStoreFactory_Impl(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "privateObject")]
+        public IStoreFactory_Impl(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -51,14 +51,14 @@ namespace DalviRex.Data
         /// <summary>
         /// Attaches private accessors for class IStoreFactory.
         /// </summary>
-        /// <param name="a">
+        /// <param name="target">
         /// An object of type IStoreFactory that is the target to access.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "a")]
-        public static IStoreFactory_Impl AttachShadow(object a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "target")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "target")]
+        public static IStoreFactory_Impl AttachShadow(object target)
         {
-            return new IStoreFactory_Impl(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new IStoreFactory_Impl(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
     }
 }

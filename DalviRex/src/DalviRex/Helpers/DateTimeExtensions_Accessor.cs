@@ -19,8 +19,8 @@ namespace DalviRex.Helpers {
             m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Helpers.DateTimeExtensions");
         }
         
-        public DateTimeExtensions_Accessor(PrivateObject a) : 
-                base(a) {
+        public DateTimeExtensions_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -29,8 +29,8 @@ namespace DalviRex.Helpers {
             }
         }
         
-        public static DateTimeExtensions_Accessor AttachShadow(object a) {
-            return new DateTimeExtensions_Accessor(new PrivateObject(a, m_privateType));
+        public static DateTimeExtensions_Accessor AttachShadow(object target) {
+            return new DateTimeExtensions_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"RoundToSecond@1")]

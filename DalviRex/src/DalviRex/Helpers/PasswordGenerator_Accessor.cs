@@ -20,8 +20,8 @@ namespace DalviRex.Helpers {
             m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Helpers.PasswordGenerator");
         }
         
-        public PasswordGenerator_Accessor(PrivateObject a) : 
-                base(a) {
+        public PasswordGenerator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -30,8 +30,8 @@ namespace DalviRex.Helpers {
             }
         }
         
-        public static PasswordGenerator_Accessor AttachShadow(object a) {
-            return new PasswordGenerator_Accessor(new PrivateObject(a, m_privateType));
+        public static PasswordGenerator_Accessor AttachShadow(object target) {
+            return new PasswordGenerator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         /// <summary>
@@ -47,8 +47,8 @@ namespace DalviRex.Helpers {
                 m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Helpers.PasswordGenerator+PasswordSet");
             }
             
-            public PasswordSet(PrivateObject a) : 
-                    base(a) {
+            public PasswordSet(PrivateObject privateObject) : 
+                    base(privateObject) {
             }
             
             /// <summary>
@@ -65,8 +65,8 @@ namespace DalviRex.Helpers {
                 }
             }
             
-            public static PasswordSet AttachShadow(object a) {
-                return new PasswordSet(new PrivateObject(a, m_privateType));
+            public static PasswordSet AttachShadow(object target) {
+                return new PasswordSet(new PrivateObject(target, m_privateType));
             }
             
             /// <summary>

@@ -22,8 +22,8 @@ namespace DalviRex.Helpers {
             m_privateType = new PrivateType("DalviRex.Common, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "DalviRex.Helpers.StringExtensions");
         }
         
-        public StringExtensions_Accessor(PrivateObject a) : 
-                base(a) {
+        public StringExtensions_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -32,8 +32,8 @@ namespace DalviRex.Helpers {
             }
         }
         
-        public static StringExtensions_Accessor AttachShadow(object a) {
-            return new StringExtensions_Accessor(new PrivateObject(a, m_privateType));
+        public static StringExtensions_Accessor AttachShadow(object target) {
+            return new StringExtensions_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"RemoveHtml@1")]

@@ -29,12 +29,12 @@ namespace DalviRex.Linq
         /// Initializes a new instance of the Extensions_Accessor class that can use a static
         /// private object obtained through private accessors.
         /// </summary>
-        /// <param name="a">
+        /// <param name="privateObject">
         /// A static accessor class returned from a private accessor method.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        public Extensions_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "privateObject")]
+        public Extensions_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -52,14 +52,14 @@ namespace DalviRex.Linq
         /// <summary>
         /// Attaches private accessors for class Extensions.
         /// </summary>
-        /// <param name="a">
+        /// <param name="target">
         /// An object of type Extensions that is the target to access.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "a")]
-        public static Extensions_Accessor AttachShadow(object a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "target")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "target")]
+        public static Extensions_Accessor AttachShadow(object target)
         {
-            return new Extensions_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new Extensions_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
         /// <summary>
@@ -81,13 +81,13 @@ namespace DalviRex.Linq
             paramValues[0] = dateTime;
             global::System.Type[] typeArguments = new global::System.Type[1];
             typeArguments[0] = typeof(TEntity);
-            object ret = m_privateType.InvokeStatic("AsAt", paramTypes, paramValues, typeArguments);
-            Type t = typeof(global::System.Linq.Expressions.Expression<Func<TEntity, bool>>);
-            if (t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
+            object result = m_privateType.InvokeStatic("AsAt", paramTypes, paramValues, typeArguments);
+            Type targetType = typeof(global::System.Linq.Expressions.Expression<Func<TEntity, bool>>);
+            if (targetType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
             {
-                ret = t.GetMethod("AttachShadow").Invoke(null, new object[] {ret});
+                result = targetType.GetMethod("AttachShadow").Invoke(null, new object[] {result});
             }
-            return ((global::System.Linq.Expressions.Expression<Func<TEntity, bool>>)(ret));
+            return ((global::System.Linq.Expressions.Expression<Func<TEntity, bool>>)(result));
         }
     }
 }

@@ -28,12 +28,12 @@ namespace Daisy.Commands.Validation
         /// Initializes a new instance of the ValidationAttribute_Accessor class that can use a static
         /// private object obtained through private accessors.
         /// </summary>
-        /// <param name="a">
+        /// <param name="privateObject">
         /// A static accessor class returned from a private accessor method.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        public ValidationAttribute_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "privateObject")]
+        public ValidationAttribute_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -51,14 +51,14 @@ namespace Daisy.Commands.Validation
         /// <summary>
         /// Attaches private accessors for class ValidationAttribute.
         /// </summary>
-        /// <param name="a">
+        /// <param name="target">
         /// An object of type ValidationAttribute that is the target to access.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "a")]
-        public static ValidationAttribute_Accessor AttachShadow(object a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "target")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "target")]
+        public static ValidationAttribute_Accessor AttachShadow(object target)
         {
-            return new ValidationAttribute_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new ValidationAttribute_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
         /// <summary>

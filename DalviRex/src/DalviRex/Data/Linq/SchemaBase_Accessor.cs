@@ -29,12 +29,12 @@ namespace DalviRex.Data.Linq
         /// Initializes a new instance of the SchemaBase_Accessor class that can use a static
         /// private object obtained through private accessors.
         /// </summary>
-        /// <param name="a">
+        /// <param name="privateObject">
         /// A static accessor class returned from a private accessor method.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        public SchemaBase_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "privateObject")]
+        public SchemaBase_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -52,14 +52,14 @@ namespace DalviRex.Data.Linq
         /// <summary>
         /// Attaches private accessors for class SchemaBase.
         /// </summary>
-        /// <param name="a">
+        /// <param name="target">
         /// An object of type SchemaBase that is the target to access.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "a")]
-        public static SchemaBase_Accessor AttachShadow(object a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "target")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "target")]
+        public static SchemaBase_Accessor AttachShadow(object target)
         {
-            return new SchemaBase_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new SchemaBase_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>

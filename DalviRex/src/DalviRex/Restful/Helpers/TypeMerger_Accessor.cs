@@ -30,12 +30,12 @@ namespace DalviRex.Restful.Helpers
         /// Initializes a new instance of the TypeMerger_Accessor class that can use a static
         /// private object obtained through private accessors.
         /// </summary>
-        /// <param name="a">
+        /// <param name="privateObject">
         /// A static accessor class returned from a private accessor method.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        public TypeMerger_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "privateObject")]
+        public TypeMerger_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -53,14 +53,14 @@ namespace DalviRex.Restful.Helpers
         /// <summary>
         /// Attaches private accessors for class TypeMerger.
         /// </summary>
-        /// <param name="a">
+        /// <param name="target">
         /// An object of type TypeMerger that is the target to access.
         /// </param>
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "a")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "a")]
-        public static TypeMerger_Accessor AttachShadow(object a)
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1801:ReviewUnusedParameters", MessageId = "target")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParametersFxCop010", MessageId = "target")]
+        public static TypeMerger_Accessor AttachShadow(object target)
         {
-            return new TypeMerger_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new TypeMerger_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
         /// <summary>
@@ -304,13 +304,13 @@ namespace DalviRex.Restful.Helpers
         {
             get
             {
-                object o = m_privateType.GetStaticField("_anonymousTypes");
-                Type t = typeof(global::System.Collections.Generic.IDictionary<string, global::System.Type>);
-                if (t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
+                object result = m_privateType.GetStaticField("_anonymousTypes");
+                Type targetType = typeof(global::System.Collections.Generic.IDictionary<string, global::System.Type>);
+                if (targetType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
                 {
-                    o = t.GetMethod("AttachShadow").Invoke(null, new object[] {o});
+                    result = targetType.GetMethod("AttachShadow").Invoke(null, new object[] {result});
                 }
-                return ((global::System.Collections.Generic.IDictionary<string, global::System.Type>)(o));
+                return ((global::System.Collections.Generic.IDictionary<string, global::System.Type>)(result));
             }
         }
         
