@@ -47,7 +47,7 @@ namespace DalviRex.Tests
         }
 
         [TestMethod]
-        public void CtorWarning_ShouldPass_WehnContextAndWarningsPassed()
+        public void CtorWarning_ShouldPass_WhenContextAndWarningsPassed()
         {
             var context = new Mock<ISessionContext>();
 
